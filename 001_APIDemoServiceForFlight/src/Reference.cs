@@ -125,6 +125,454 @@ namespace APIDemo.ServiceForFlight {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum LoginPasswordType {
+        
+        /// <remarks/>
+        Plain,
+        
+        /// <remarks/>
+        MD5,
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetSysDictionaryRequest : BaseRequest {
+        
+        private string dictionaryTypeField;
+        
+        /// <remarks/>
+        public string dictionaryType {
+            get {
+                return this.dictionaryTypeField;
+            }
+            set {
+                this.dictionaryTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetPassengerListRequest : BaseRequest {
+        
+        private string passengerNameField;
+        
+        /// <remarks/>
+        public string passengerName {
+            get {
+                return this.passengerNameField;
+            }
+            set {
+                this.passengerNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetPassengerRequest : BaseRequest {
+        
+        private string passengerCodeField;
+        
+        /// <remarks/>
+        public string passengerCode {
+            get {
+                return this.passengerCodeField;
+            }
+            set {
+                this.passengerCodeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class AddPassengerRequest : BaseRequest {
+        
+        private TicketPassenger passengerField;
+        
+        /// <remarks/>
+        public TicketPassenger passenger {
+            get {
+                return this.passengerField;
+            }
+            set {
+                this.passengerField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class EditPassengerRequest : BaseRequest {
+        
+        private TicketPassenger passengerField;
+        
+        /// <remarks/>
+        public TicketPassenger passenger {
+            get {
+                return this.passengerField;
+            }
+            set {
+                this.passengerField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class FlightQueryRequest : BaseRequest {
+        
+        private string originField;
+        
+        private string destinationField;
+        
+        private string departureDateField;
+        
+        private string flightNoField;
+        
+        /// <remarks/>
+        public string origin {
+            get {
+                return this.originField;
+            }
+            set {
+                this.originField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string destination {
+            get {
+                return this.destinationField;
+            }
+            set {
+                this.destinationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string departureDate {
+            get {
+                return this.departureDateField;
+            }
+            set {
+                this.departureDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string flightNo {
+            get {
+                return this.flightNoField;
+            }
+            set {
+                this.flightNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class StopItemQueryRequest : BaseRequest {
+        
+        private string flightNoField;
+        
+        private string departureDateField;
+        
+        /// <remarks/>
+        public string flightNo {
+            get {
+                return this.flightNoField;
+            }
+            set {
+                this.flightNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string departureDate {
+            get {
+                return this.departureDateField;
+            }
+            set {
+                this.departureDateField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateOrderRequest : BaseRequest {
+        
+        private TicketSegment[] segmentListField;
+        
+        private TicketPassenger[] passengerListField;
+        
+        private ContactInfo contactInfoField;
+        
+        /// <remarks/>
+        public TicketSegment[] segmentList {
+            get {
+                return this.segmentListField;
+            }
+            set {
+                this.segmentListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TicketPassenger[] passengerList {
+            get {
+                return this.passengerListField;
+            }
+            set {
+                this.passengerListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ContactInfo contactInfo {
+            get {
+                return this.contactInfoField;
+            }
+            set {
+                this.contactInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ByOrderNoRequest : BaseRequest {
+        
+        private string orderNoField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CancelOrderRequest : BaseRequest {
+        
+        private string orderNoField;
+        
+        private string reasonField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class OrderSearchRequest : BaseRequest {
+        
+        private string passengerNameField;
+        
+        /// <remarks/>
+        public string passengerName {
+            get {
+                return this.passengerNameField;
+            }
+            set {
+                this.passengerNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateChangeOrderRequest : BaseRequest {
+        
+        private string orderNoField;
+        
+        private TicketSegment[] segmentListField;
+        
+        private TicketPassenger[] passengerListField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TicketSegment[] segmentList {
+            get {
+                return this.segmentListField;
+            }
+            set {
+                this.segmentListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TicketPassenger[] passengerList {
+            get {
+                return this.passengerListField;
+            }
+            set {
+                this.passengerListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ChangeOrderSearchRequest : BaseRequest {
+        
+        private string originalOrderNoField;
+        
+        /// <remarks/>
+        public string originalOrderNo {
+            get {
+                return this.originalOrderNoField;
+            }
+            set {
+                this.originalOrderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReturnOrderSearchRequest : BaseRequest {
+        
+        private string originalOrderNoField;
+        
+        /// <remarks/>
+        public string originalOrderNo {
+            get {
+                return this.originalOrderNoField;
+            }
+            set {
+                this.originalOrderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateReturnOrderRequest : BaseRequest {
+        
+        private string orderNoField;
+        
+        private TicketPassenger[] passengerListField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TicketPassenger[] passengerList {
+            get {
+                return this.passengerListField;
+            }
+            set {
+                this.passengerListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
@@ -1843,6 +2291,570 @@ namespace APIDemo.ServiceForFlight {
             }
             set {
                 this.policyListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class DictionaryEntry {
+        
+        private string keyField;
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LoginResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetRoleListResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetCostCenterListResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetDepartmentResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetCityResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetSysDictionaryResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetPassengerListResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetPassengerResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FlightQueryResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StopItemQueryResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreateOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreateChangeOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreateReturnOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CheckPriceResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetChangeOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetReturnOrderResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderSearchResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ChangeOrderSearchResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReturnOrderSearchResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TicketStatusResponse))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class BaseResponse {
+        
+        private bool isSuccessField;
+        
+        private string messageField;
+        
+        /// <remarks/>
+        public bool isSuccess {
+            get {
+                return this.isSuccessField;
+            }
+            set {
+                this.isSuccessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoginResponse : BaseResponse {
+        
+        private string companyIdField;
+        
+        private string userIdField;
+        
+        private string sessionIdField;
+        
+        /// <remarks/>
+        public string companyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string userId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetRoleListResponse : BaseResponse {
+        
+        private DictionaryEntry[] roleListField;
+        
+        /// <remarks/>
+        public DictionaryEntry[] roleList {
+            get {
+                return this.roleListField;
+            }
+            set {
+                this.roleListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetCostCenterListResponse : BaseResponse {
+        
+        private DictionaryEntry[] costCenterListField;
+        
+        /// <remarks/>
+        public DictionaryEntry[] costCenterList {
+            get {
+                return this.costCenterListField;
+            }
+            set {
+                this.costCenterListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetDepartmentResponse : BaseResponse {
+        
+        private DictionaryEntry[] departmentListField;
+        
+        /// <remarks/>
+        public DictionaryEntry[] departmentList {
+            get {
+                return this.departmentListField;
+            }
+            set {
+                this.departmentListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetCityResponse : BaseResponse {
+        
+        private DictionaryEntry[] cityListField;
+        
+        /// <remarks/>
+        public DictionaryEntry[] cityList {
+            get {
+                return this.cityListField;
+            }
+            set {
+                this.cityListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetSysDictionaryResponse : BaseResponse {
+        
+        private DictionaryEntry[] dictionaryListField;
+        
+        /// <remarks/>
+        public DictionaryEntry[] dictionaryList {
+            get {
+                return this.dictionaryListField;
+            }
+            set {
+                this.dictionaryListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetPassengerListResponse : BaseResponse {
+        
+        private TicketPassenger[] passengerListField;
+        
+        /// <remarks/>
+        public TicketPassenger[] passengerList {
+            get {
+                return this.passengerListField;
+            }
+            set {
+                this.passengerListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetPassengerResponse : BaseResponse {
+        
+        private TicketPassenger passengerField;
+        
+        /// <remarks/>
+        public TicketPassenger passenger {
+            get {
+                return this.passengerField;
+            }
+            set {
+                this.passengerField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class FlightQueryResponse : BaseResponse {
+        
+        private TicketSegment[] flightListField;
+        
+        private FlightPriceInfo[] priceListField;
+        
+        /// <remarks/>
+        public TicketSegment[] flightList {
+            get {
+                return this.flightListField;
+            }
+            set {
+                this.flightListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public FlightPriceInfo[] priceList {
+            get {
+                return this.priceListField;
+            }
+            set {
+                this.priceListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class StopItemQueryResponse : BaseResponse {
+        
+        private StopItem[] stopItemListField;
+        
+        /// <remarks/>
+        public StopItem[] stopItemList {
+            get {
+                return this.stopItemListField;
+            }
+            set {
+                this.stopItemListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateOrderResponse : BaseResponse {
+        
+        private string orderNoField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateChangeOrderResponse : BaseResponse {
+        
+        private string orderNoField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateReturnOrderResponse : BaseResponse {
+        
+        private string orderNoField;
+        
+        /// <remarks/>
+        public string orderNo {
+            get {
+                return this.orderNoField;
+            }
+            set {
+                this.orderNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CheckPriceResponse : BaseResponse {
+        
+        private PATPriceInfo priceInfoField;
+        
+        /// <remarks/>
+        public PATPriceInfo priceInfo {
+            get {
+                return this.priceInfoField;
+            }
+            set {
+                this.priceInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetOrderResponse : BaseResponse {
+        
+        private TBOrderInfo orderInfoField;
+        
+        /// <remarks/>
+        public TBOrderInfo orderInfo {
+            get {
+                return this.orderInfoField;
+            }
+            set {
+                this.orderInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetChangeOrderResponse : BaseResponse {
+        
+        private TCOrderInfo orderInfoField;
+        
+        /// <remarks/>
+        public TCOrderInfo orderInfo {
+            get {
+                return this.orderInfoField;
+            }
+            set {
+                this.orderInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetReturnOrderResponse : BaseResponse {
+        
+        private TROrderInfo orderInfoField;
+        
+        /// <remarks/>
+        public TROrderInfo orderInfo {
+            get {
+                return this.orderInfoField;
+            }
+            set {
+                this.orderInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class OrderSearchResponse : BaseResponse {
+        
+        private OrderCommonInfo[] orderListField;
+        
+        /// <remarks/>
+        public OrderCommonInfo[] orderList {
+            get {
+                return this.orderListField;
+            }
+            set {
+                this.orderListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ChangeOrderSearchResponse : BaseResponse {
+        
+        private OrderCommonInfo[] orderListField;
+        
+        /// <remarks/>
+        public OrderCommonInfo[] orderList {
+            get {
+                return this.orderListField;
+            }
+            set {
+                this.orderListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReturnOrderSearchResponse : BaseResponse {
+        
+        private OrderCommonInfo[] orderListField;
+        
+        /// <remarks/>
+        public OrderCommonInfo[] orderList {
+            get {
+                return this.orderListField;
+            }
+            set {
+                this.orderListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class TicketStatusResponse : BaseResponse {
+        
+        private TicketStatusInfo[] ticketStatusListField;
+        
+        /// <remarks/>
+        public TicketStatusInfo[] ticketStatusList {
+            get {
+                return this.ticketStatusListField;
+            }
+            set {
+                this.ticketStatusListField = value;
             }
         }
     }

@@ -525,8 +525,8 @@ namespace APIDemo.Stubs {
                 planeType = value("planeType"),
                 originName = value("originName"),
                 destinationName = value("destinationName"),
-                origincityName = this.Entries(this.data.Element("cities")).Where(c => c.Key == value("origin")).Select(c => c.Value).FirstOrDefault(),
-                destinationCityName = this.Entries(this.data.Element("cities")).Where(c => c.Key == value("destination")).Select(c => c.Value).FirstOrDefault(),
+                origincityName = this.CityName(value("origin")),
+                destinationCityName = this.CityName(value("destination")),
                 depTerminal = value("depTerminal"),
                 arrTerminal = value("arrTerminal"),
                 departureDate = date.ToString("yyyy-MM-dd"),
@@ -537,6 +537,10 @@ namespace APIDemo.Stubs {
                 cabin = fare == null ? null : fare.cabin,
                 clazz = fare == null ? null : fare.cabinType,
             };
+        }
+
+        string CityName(string code) {
+            return this.Entries(this.data.Element("cities")).Where(c => c.Key == code).Select(c => c.Value).FirstOrDefault();
         }
 
         // The time of day on the flight's date, or on the next day where it comes before the departure.

@@ -2,6 +2,7 @@
 // the order, then prints the order and its ticket statuses.
 namespace APIDemo.Example {
     using System;
+    using System.Globalization;
     using System.Linq;
     using APIDemo.ServiceForFlight;
 
@@ -11,7 +12,7 @@ namespace APIDemo.Example {
             var api = new APIForFlight();
             var login = api.Login(new LoginRequest { userName = "demo", password = "demo123", passwordType = LoginPasswordType.Plain });
             Console.WriteLine("Login: " + login.isSuccess + " " + login.message);
-            var date = DateTime.Today.AddDays(7).ToString("yyyy-MM-dd");
+            var date = DateTime.Today.AddDays(7).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
             var flights = api.QueryFlights(Session(new FlightQueryRequest { origin = "PEK", destination = "SHA", departureDate = date }, login));
             var fare = flights.priceList.OrderBy(p => p.amount).First();

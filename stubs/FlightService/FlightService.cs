@@ -377,7 +377,7 @@ namespace APIDemo.Stubs {
                     return error;
                 }
                 if (to == 3) {
-                    order.baseInfo.issueDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    order.baseInfo.issueDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                     foreach (var passenger in order.passengerList) {
                         passenger.ticketNo = "999-" + (++this.ticketCount).ToString("D10");
                     }
@@ -395,7 +395,7 @@ namespace APIDemo.Stubs {
                 originalOrderNo = originalOrderNo,
                 orderType = orderType,
                 productType = 1,
-                opDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                opDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture),
                 opName = (string)account.Attribute("userName"),
             };
             SetStatus(info, 1);
@@ -529,9 +529,9 @@ namespace APIDemo.Stubs {
                 destinationCityName = this.CityName(value("destination")),
                 depTerminal = value("depTerminal"),
                 arrTerminal = value("arrTerminal"),
-                departureDate = date.ToString("yyyy-MM-dd"),
+                departureDate = date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                 departureTime = value("departureTime"),
-                arrivalDate = At(date, departure, value("arrivalTime")).ToString("yyyy-MM-dd"),
+                arrivalDate = At(date, departure, value("arrivalTime")).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                 arrivalTime = value("arrivalTime"),
                 stopItem = stops.Length == 0 ? null : string.Join(",", stops),
                 cabin = fare == null ? null : fare.cabin,

@@ -1,5 +1,6 @@
 namespace APIDemo.Tests {
     using System;
+    using System.Globalization;
     using System.Linq;
     using System.Security.Cryptography;
     using System.Text;
@@ -61,6 +62,15 @@ namespace APIDemo.Tests {
             var stop = Assert.Single(this.Api.GetStopItems(this.Signed(new StopItemQueryRequest { flightNo = "CZ3108", departureDate = Date })).stopItemList);
             Assert.Equal("Wuhan", stop.CityName);
             Assert.Equal(DateTime.Parse(Date).AddHours(22).AddMinutes(50), stop.arrTime);
+            var culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("th-TH");
+            try {
+                var thai = this.Api.QueryFlights(this.Signed(new FlightQueryRequest { origin = "PEK", destination = "SHA", departureDate = Date }));
+                Assert.All(thai.flightList, f => Assert.Equal(Date, f.departureDate));
+            }
+            finally {
+                CultureInfo.DefaultThreadCurrentCulture = culture;
+            }
         }
 
         [Fact]

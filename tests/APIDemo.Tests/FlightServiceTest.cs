@@ -1,5 +1,6 @@
 namespace APIDemo.Tests {
     using System;
+    using System.Globalization;
     using APIDemo.ServiceForFlight;
     using APIDemo.Stubs;
     using Xunit;
@@ -26,7 +27,7 @@ namespace APIDemo.Tests {
     [Collection("flight service")]
     public abstract class FlightServiceTest {
 
-        protected static readonly string Date = DateTime.Today.AddDays(30).ToString("yyyy-MM-dd");
+        protected static readonly string Date = DateTime.Today.AddDays(30).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
         protected readonly APIForFlight Api = new APIForFlight();
 

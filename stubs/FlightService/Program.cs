@@ -48,7 +48,13 @@ namespace APIDemo.Stubs {
                 catch (Exception) {
                     return;
                 }
-                this.Answer(context);
+                try {
+                    this.Answer(context);
+                }
+                catch (IOException) {
+                    // The caller closed its connection before it had its answer.
+                    context.Response.Abort();
+                }
             }
         }
 

@@ -2,6 +2,7 @@ namespace APIDemo.Tests {
     using System;
     using System.Globalization;
     using System.Linq;
+    using System.Net.Sockets;
     using System.Security.Cryptography;
     using System.Text;
     using APIDemo.ServiceForFlight;
@@ -22,6 +23,14 @@ namespace APIDemo.Tests {
             Assert.False(wrong.isSuccess);
             Assert.NotEmpty(wrong.message);
             Assert.Null(wrong.sessionId);
+            // A caller that goes away after the service's 100 Continue, before it sends its request.
+            using (var dropped = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp) { LingerState = new LingerOption(true, 0) }) {
+                dropped.Connect("localhost", new Uri(this.Api.Url).Port);
+                dropped.Send(Encoding.ASCII.GetBytes("POST / HTTP/1.1\r\nHost: localhost\r\nContent-Length: 100\r\nExpect: 100-continue\r\n\r\n"));
+                dropped.Receive(new byte[100]);
+            }
+            this.Api.Timeout = 10000;
+            Assert.True(this.Api.Login(new LoginRequest { userName = "demo", password = "demo123" }).isSuccess);
         }
 
         [Fact]

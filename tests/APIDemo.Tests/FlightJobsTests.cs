@@ -67,10 +67,10 @@ namespace APIDemo.Tests {
             Assert.Equal(920m, cheapest.amount);
             var more = this.Api.GetMoreFlights(this.Signed(new FlightQueryRequest { flightNo = "CZ3108", departureDate = Date }));
             Assert.Equal(new[] { "Y", "F" }, more.priceList.Select(p => p.cabin));
-            Assert.Equal(DateTime.Parse(Date).AddDays(1).ToString("yyyy-MM-dd"), Assert.Single(more.flightList).arrivalDate);
+            Assert.Equal(DateTime.Parse(Date, CultureInfo.InvariantCulture).AddDays(1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), Assert.Single(more.flightList).arrivalDate);
             var stop = Assert.Single(this.Api.GetStopItems(this.Signed(new StopItemQueryRequest { flightNo = "CZ3108", departureDate = Date })).stopItemList);
             Assert.Equal("Wuhan", stop.CityName);
-            Assert.Equal(DateTime.Parse(Date).AddHours(22).AddMinutes(50), stop.arrTime);
+            Assert.Equal(DateTime.Parse(Date, CultureInfo.InvariantCulture).AddHours(22).AddMinutes(50), stop.arrTime);
             var culture = CultureInfo.DefaultThreadCurrentCulture;
             CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("th-TH");
             try {

@@ -177,652 +177,652 @@ namespace APIDemo.ServiceForFlight {
         
         public event LoginCompletedEventHandler LoginCompleted {
             add {
-                LoginCompletedEventHandler _loginCompleted;
-                LoginCompletedEventHandler LoginCompleted = this.loginCompletedHandler;
+                LoginCompletedEventHandler original;
+                LoginCompletedEventHandler current = this.loginCompletedHandler;
                 do {
-                    _loginCompleted = LoginCompleted;
-                    LoginCompletedEventHandler updated = (LoginCompletedEventHandler)Delegate.Combine(_loginCompleted, value);
-                    LoginCompleted = System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.loginCompletedHandler, updated, _loginCompleted);
-                } while ((object)LoginCompleted != (object)_loginCompleted);
+                    original = current;
+                    LoginCompletedEventHandler updated = (LoginCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.loginCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                LoginCompletedEventHandler _loginCompleted;
-                LoginCompletedEventHandler LoginCompleted = this.loginCompletedHandler;
+                LoginCompletedEventHandler original;
+                LoginCompletedEventHandler current = this.loginCompletedHandler;
                 do {
-                    _loginCompleted = LoginCompleted;
-                    LoginCompletedEventHandler updated = (LoginCompletedEventHandler)Delegate.Remove(_loginCompleted, value);
-                    LoginCompleted = System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.loginCompletedHandler, updated, _loginCompleted);
-                } while ((object)LoginCompleted != (object)_loginCompleted);
+                    original = current;
+                    LoginCompletedEventHandler updated = (LoginCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.loginCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetRoleListCompletedEventHandler GetRoleListCompleted {
             add {
-                GetRoleListCompletedEventHandler _getRoleListCompleted;
-                GetRoleListCompletedEventHandler GetRoleListCompleted = this.getRoleListCompletedHandler;
+                GetRoleListCompletedEventHandler original;
+                GetRoleListCompletedEventHandler current = this.getRoleListCompletedHandler;
                 do {
-                    _getRoleListCompleted = GetRoleListCompleted;
-                    GetRoleListCompletedEventHandler updated = (GetRoleListCompletedEventHandler)Delegate.Combine(_getRoleListCompleted, value);
-                    GetRoleListCompleted = System.Threading.Interlocked.CompareExchange<GetRoleListCompletedEventHandler>(ref this.getRoleListCompletedHandler, updated, _getRoleListCompleted);
-                } while ((object)GetRoleListCompleted != (object)_getRoleListCompleted);
+                    original = current;
+                    GetRoleListCompletedEventHandler updated = (GetRoleListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetRoleListCompletedEventHandler>(ref this.getRoleListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetRoleListCompletedEventHandler _getRoleListCompleted;
-                GetRoleListCompletedEventHandler GetRoleListCompleted = this.getRoleListCompletedHandler;
+                GetRoleListCompletedEventHandler original;
+                GetRoleListCompletedEventHandler current = this.getRoleListCompletedHandler;
                 do {
-                    _getRoleListCompleted = GetRoleListCompleted;
-                    GetRoleListCompletedEventHandler updated = (GetRoleListCompletedEventHandler)Delegate.Remove(_getRoleListCompleted, value);
-                    GetRoleListCompleted = System.Threading.Interlocked.CompareExchange<GetRoleListCompletedEventHandler>(ref this.getRoleListCompletedHandler, updated, _getRoleListCompleted);
-                } while ((object)GetRoleListCompleted != (object)_getRoleListCompleted);
+                    original = current;
+                    GetRoleListCompletedEventHandler updated = (GetRoleListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetRoleListCompletedEventHandler>(ref this.getRoleListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetPassengerListCompletedEventHandler GetPassengerListCompleted {
             add {
-                GetPassengerListCompletedEventHandler _getPassengerListCompleted;
-                GetPassengerListCompletedEventHandler GetPassengerListCompleted = this.getPassengerListCompletedHandler;
+                GetPassengerListCompletedEventHandler original;
+                GetPassengerListCompletedEventHandler current = this.getPassengerListCompletedHandler;
                 do {
-                    _getPassengerListCompleted = GetPassengerListCompleted;
-                    GetPassengerListCompletedEventHandler updated = (GetPassengerListCompletedEventHandler)Delegate.Combine(_getPassengerListCompleted, value);
-                    GetPassengerListCompleted = System.Threading.Interlocked.CompareExchange<GetPassengerListCompletedEventHandler>(ref this.getPassengerListCompletedHandler, updated, _getPassengerListCompleted);
-                } while ((object)GetPassengerListCompleted != (object)_getPassengerListCompleted);
+                    original = current;
+                    GetPassengerListCompletedEventHandler updated = (GetPassengerListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPassengerListCompletedEventHandler>(ref this.getPassengerListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetPassengerListCompletedEventHandler _getPassengerListCompleted;
-                GetPassengerListCompletedEventHandler GetPassengerListCompleted = this.getPassengerListCompletedHandler;
+                GetPassengerListCompletedEventHandler original;
+                GetPassengerListCompletedEventHandler current = this.getPassengerListCompletedHandler;
                 do {
-                    _getPassengerListCompleted = GetPassengerListCompleted;
-                    GetPassengerListCompletedEventHandler updated = (GetPassengerListCompletedEventHandler)Delegate.Remove(_getPassengerListCompleted, value);
-                    GetPassengerListCompleted = System.Threading.Interlocked.CompareExchange<GetPassengerListCompletedEventHandler>(ref this.getPassengerListCompletedHandler, updated, _getPassengerListCompleted);
-                } while ((object)GetPassengerListCompleted != (object)_getPassengerListCompleted);
+                    original = current;
+                    GetPassengerListCompletedEventHandler updated = (GetPassengerListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPassengerListCompletedEventHandler>(ref this.getPassengerListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetPassengerInfoCompletedEventHandler GetPassengerInfoCompleted {
             add {
-                GetPassengerInfoCompletedEventHandler _getPassengerInfoCompleted;
-                GetPassengerInfoCompletedEventHandler GetPassengerInfoCompleted = this.getPassengerInfoCompletedHandler;
+                GetPassengerInfoCompletedEventHandler original;
+                GetPassengerInfoCompletedEventHandler current = this.getPassengerInfoCompletedHandler;
                 do {
-                    _getPassengerInfoCompleted = GetPassengerInfoCompleted;
-                    GetPassengerInfoCompletedEventHandler updated = (GetPassengerInfoCompletedEventHandler)Delegate.Combine(_getPassengerInfoCompleted, value);
-                    GetPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<GetPassengerInfoCompletedEventHandler>(ref this.getPassengerInfoCompletedHandler, updated, _getPassengerInfoCompleted);
-                } while ((object)GetPassengerInfoCompleted != (object)_getPassengerInfoCompleted);
+                    original = current;
+                    GetPassengerInfoCompletedEventHandler updated = (GetPassengerInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPassengerInfoCompletedEventHandler>(ref this.getPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetPassengerInfoCompletedEventHandler _getPassengerInfoCompleted;
-                GetPassengerInfoCompletedEventHandler GetPassengerInfoCompleted = this.getPassengerInfoCompletedHandler;
+                GetPassengerInfoCompletedEventHandler original;
+                GetPassengerInfoCompletedEventHandler current = this.getPassengerInfoCompletedHandler;
                 do {
-                    _getPassengerInfoCompleted = GetPassengerInfoCompleted;
-                    GetPassengerInfoCompletedEventHandler updated = (GetPassengerInfoCompletedEventHandler)Delegate.Remove(_getPassengerInfoCompleted, value);
-                    GetPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<GetPassengerInfoCompletedEventHandler>(ref this.getPassengerInfoCompletedHandler, updated, _getPassengerInfoCompleted);
-                } while ((object)GetPassengerInfoCompleted != (object)_getPassengerInfoCompleted);
+                    original = current;
+                    GetPassengerInfoCompletedEventHandler updated = (GetPassengerInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPassengerInfoCompletedEventHandler>(ref this.getPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event EditPassengerInfoCompletedEventHandler EditPassengerInfoCompleted {
             add {
-                EditPassengerInfoCompletedEventHandler _editPassengerInfoCompleted;
-                EditPassengerInfoCompletedEventHandler EditPassengerInfoCompleted = this.editPassengerInfoCompletedHandler;
+                EditPassengerInfoCompletedEventHandler original;
+                EditPassengerInfoCompletedEventHandler current = this.editPassengerInfoCompletedHandler;
                 do {
-                    _editPassengerInfoCompleted = EditPassengerInfoCompleted;
-                    EditPassengerInfoCompletedEventHandler updated = (EditPassengerInfoCompletedEventHandler)Delegate.Combine(_editPassengerInfoCompleted, value);
-                    EditPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<EditPassengerInfoCompletedEventHandler>(ref this.editPassengerInfoCompletedHandler, updated, _editPassengerInfoCompleted);
-                } while ((object)EditPassengerInfoCompleted != (object)_editPassengerInfoCompleted);
+                    original = current;
+                    EditPassengerInfoCompletedEventHandler updated = (EditPassengerInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<EditPassengerInfoCompletedEventHandler>(ref this.editPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                EditPassengerInfoCompletedEventHandler _editPassengerInfoCompleted;
-                EditPassengerInfoCompletedEventHandler EditPassengerInfoCompleted = this.editPassengerInfoCompletedHandler;
+                EditPassengerInfoCompletedEventHandler original;
+                EditPassengerInfoCompletedEventHandler current = this.editPassengerInfoCompletedHandler;
                 do {
-                    _editPassengerInfoCompleted = EditPassengerInfoCompleted;
-                    EditPassengerInfoCompletedEventHandler updated = (EditPassengerInfoCompletedEventHandler)Delegate.Remove(_editPassengerInfoCompleted, value);
-                    EditPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<EditPassengerInfoCompletedEventHandler>(ref this.editPassengerInfoCompletedHandler, updated, _editPassengerInfoCompleted);
-                } while ((object)EditPassengerInfoCompleted != (object)_editPassengerInfoCompleted);
+                    original = current;
+                    EditPassengerInfoCompletedEventHandler updated = (EditPassengerInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<EditPassengerInfoCompletedEventHandler>(ref this.editPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event AddPassengerInfoCompletedEventHandler AddPassengerInfoCompleted {
             add {
-                AddPassengerInfoCompletedEventHandler _addPassengerInfoCompleted;
-                AddPassengerInfoCompletedEventHandler AddPassengerInfoCompleted = this.addPassengerInfoCompletedHandler;
+                AddPassengerInfoCompletedEventHandler original;
+                AddPassengerInfoCompletedEventHandler current = this.addPassengerInfoCompletedHandler;
                 do {
-                    _addPassengerInfoCompleted = AddPassengerInfoCompleted;
-                    AddPassengerInfoCompletedEventHandler updated = (AddPassengerInfoCompletedEventHandler)Delegate.Combine(_addPassengerInfoCompleted, value);
-                    AddPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<AddPassengerInfoCompletedEventHandler>(ref this.addPassengerInfoCompletedHandler, updated, _addPassengerInfoCompleted);
-                } while ((object)AddPassengerInfoCompleted != (object)_addPassengerInfoCompleted);
+                    original = current;
+                    AddPassengerInfoCompletedEventHandler updated = (AddPassengerInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddPassengerInfoCompletedEventHandler>(ref this.addPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                AddPassengerInfoCompletedEventHandler _addPassengerInfoCompleted;
-                AddPassengerInfoCompletedEventHandler AddPassengerInfoCompleted = this.addPassengerInfoCompletedHandler;
+                AddPassengerInfoCompletedEventHandler original;
+                AddPassengerInfoCompletedEventHandler current = this.addPassengerInfoCompletedHandler;
                 do {
-                    _addPassengerInfoCompleted = AddPassengerInfoCompleted;
-                    AddPassengerInfoCompletedEventHandler updated = (AddPassengerInfoCompletedEventHandler)Delegate.Remove(_addPassengerInfoCompleted, value);
-                    AddPassengerInfoCompleted = System.Threading.Interlocked.CompareExchange<AddPassengerInfoCompletedEventHandler>(ref this.addPassengerInfoCompletedHandler, updated, _addPassengerInfoCompleted);
-                } while ((object)AddPassengerInfoCompleted != (object)_addPassengerInfoCompleted);
+                    original = current;
+                    AddPassengerInfoCompletedEventHandler updated = (AddPassengerInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddPassengerInfoCompletedEventHandler>(ref this.addPassengerInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetCostCenterListCompletedEventHandler GetCostCenterListCompleted {
             add {
-                GetCostCenterListCompletedEventHandler _getCostCenterListCompleted;
-                GetCostCenterListCompletedEventHandler GetCostCenterListCompleted = this.getCostCenterListCompletedHandler;
+                GetCostCenterListCompletedEventHandler original;
+                GetCostCenterListCompletedEventHandler current = this.getCostCenterListCompletedHandler;
                 do {
-                    _getCostCenterListCompleted = GetCostCenterListCompleted;
-                    GetCostCenterListCompletedEventHandler updated = (GetCostCenterListCompletedEventHandler)Delegate.Combine(_getCostCenterListCompleted, value);
-                    GetCostCenterListCompleted = System.Threading.Interlocked.CompareExchange<GetCostCenterListCompletedEventHandler>(ref this.getCostCenterListCompletedHandler, updated, _getCostCenterListCompleted);
-                } while ((object)GetCostCenterListCompleted != (object)_getCostCenterListCompleted);
+                    original = current;
+                    GetCostCenterListCompletedEventHandler updated = (GetCostCenterListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetCostCenterListCompletedEventHandler>(ref this.getCostCenterListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetCostCenterListCompletedEventHandler _getCostCenterListCompleted;
-                GetCostCenterListCompletedEventHandler GetCostCenterListCompleted = this.getCostCenterListCompletedHandler;
+                GetCostCenterListCompletedEventHandler original;
+                GetCostCenterListCompletedEventHandler current = this.getCostCenterListCompletedHandler;
                 do {
-                    _getCostCenterListCompleted = GetCostCenterListCompleted;
-                    GetCostCenterListCompletedEventHandler updated = (GetCostCenterListCompletedEventHandler)Delegate.Remove(_getCostCenterListCompleted, value);
-                    GetCostCenterListCompleted = System.Threading.Interlocked.CompareExchange<GetCostCenterListCompletedEventHandler>(ref this.getCostCenterListCompletedHandler, updated, _getCostCenterListCompleted);
-                } while ((object)GetCostCenterListCompleted != (object)_getCostCenterListCompleted);
+                    original = current;
+                    GetCostCenterListCompletedEventHandler updated = (GetCostCenterListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetCostCenterListCompletedEventHandler>(ref this.getCostCenterListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetSysDictionaryCompletedEventHandler GetSysDictionaryCompleted {
             add {
-                GetSysDictionaryCompletedEventHandler _getSysDictionaryCompleted;
-                GetSysDictionaryCompletedEventHandler GetSysDictionaryCompleted = this.getSysDictionaryCompletedHandler;
+                GetSysDictionaryCompletedEventHandler original;
+                GetSysDictionaryCompletedEventHandler current = this.getSysDictionaryCompletedHandler;
                 do {
-                    _getSysDictionaryCompleted = GetSysDictionaryCompleted;
-                    GetSysDictionaryCompletedEventHandler updated = (GetSysDictionaryCompletedEventHandler)Delegate.Combine(_getSysDictionaryCompleted, value);
-                    GetSysDictionaryCompleted = System.Threading.Interlocked.CompareExchange<GetSysDictionaryCompletedEventHandler>(ref this.getSysDictionaryCompletedHandler, updated, _getSysDictionaryCompleted);
-                } while ((object)GetSysDictionaryCompleted != (object)_getSysDictionaryCompleted);
+                    original = current;
+                    GetSysDictionaryCompletedEventHandler updated = (GetSysDictionaryCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetSysDictionaryCompletedEventHandler>(ref this.getSysDictionaryCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetSysDictionaryCompletedEventHandler _getSysDictionaryCompleted;
-                GetSysDictionaryCompletedEventHandler GetSysDictionaryCompleted = this.getSysDictionaryCompletedHandler;
+                GetSysDictionaryCompletedEventHandler original;
+                GetSysDictionaryCompletedEventHandler current = this.getSysDictionaryCompletedHandler;
                 do {
-                    _getSysDictionaryCompleted = GetSysDictionaryCompleted;
-                    GetSysDictionaryCompletedEventHandler updated = (GetSysDictionaryCompletedEventHandler)Delegate.Remove(_getSysDictionaryCompleted, value);
-                    GetSysDictionaryCompleted = System.Threading.Interlocked.CompareExchange<GetSysDictionaryCompletedEventHandler>(ref this.getSysDictionaryCompletedHandler, updated, _getSysDictionaryCompleted);
-                } while ((object)GetSysDictionaryCompleted != (object)_getSysDictionaryCompleted);
+                    original = current;
+                    GetSysDictionaryCompletedEventHandler updated = (GetSysDictionaryCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetSysDictionaryCompletedEventHandler>(ref this.getSysDictionaryCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetCityListCompletedEventHandler GetCityListCompleted {
             add {
-                GetCityListCompletedEventHandler _getCityListCompleted;
-                GetCityListCompletedEventHandler GetCityListCompleted = this.getCityListCompletedHandler;
+                GetCityListCompletedEventHandler original;
+                GetCityListCompletedEventHandler current = this.getCityListCompletedHandler;
                 do {
-                    _getCityListCompleted = GetCityListCompleted;
-                    GetCityListCompletedEventHandler updated = (GetCityListCompletedEventHandler)Delegate.Combine(_getCityListCompleted, value);
-                    GetCityListCompleted = System.Threading.Interlocked.CompareExchange<GetCityListCompletedEventHandler>(ref this.getCityListCompletedHandler, updated, _getCityListCompleted);
-                } while ((object)GetCityListCompleted != (object)_getCityListCompleted);
+                    original = current;
+                    GetCityListCompletedEventHandler updated = (GetCityListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetCityListCompletedEventHandler>(ref this.getCityListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetCityListCompletedEventHandler _getCityListCompleted;
-                GetCityListCompletedEventHandler GetCityListCompleted = this.getCityListCompletedHandler;
+                GetCityListCompletedEventHandler original;
+                GetCityListCompletedEventHandler current = this.getCityListCompletedHandler;
                 do {
-                    _getCityListCompleted = GetCityListCompleted;
-                    GetCityListCompletedEventHandler updated = (GetCityListCompletedEventHandler)Delegate.Remove(_getCityListCompleted, value);
-                    GetCityListCompleted = System.Threading.Interlocked.CompareExchange<GetCityListCompletedEventHandler>(ref this.getCityListCompletedHandler, updated, _getCityListCompleted);
-                } while ((object)GetCityListCompleted != (object)_getCityListCompleted);
+                    original = current;
+                    GetCityListCompletedEventHandler updated = (GetCityListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetCityListCompletedEventHandler>(ref this.getCityListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetDepartmentListCompletedEventHandler GetDepartmentListCompleted {
             add {
-                GetDepartmentListCompletedEventHandler _getDepartmentListCompleted;
-                GetDepartmentListCompletedEventHandler GetDepartmentListCompleted = this.getDepartmentListCompletedHandler;
+                GetDepartmentListCompletedEventHandler original;
+                GetDepartmentListCompletedEventHandler current = this.getDepartmentListCompletedHandler;
                 do {
-                    _getDepartmentListCompleted = GetDepartmentListCompleted;
-                    GetDepartmentListCompletedEventHandler updated = (GetDepartmentListCompletedEventHandler)Delegate.Combine(_getDepartmentListCompleted, value);
-                    GetDepartmentListCompleted = System.Threading.Interlocked.CompareExchange<GetDepartmentListCompletedEventHandler>(ref this.getDepartmentListCompletedHandler, updated, _getDepartmentListCompleted);
-                } while ((object)GetDepartmentListCompleted != (object)_getDepartmentListCompleted);
+                    original = current;
+                    GetDepartmentListCompletedEventHandler updated = (GetDepartmentListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetDepartmentListCompletedEventHandler>(ref this.getDepartmentListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetDepartmentListCompletedEventHandler _getDepartmentListCompleted;
-                GetDepartmentListCompletedEventHandler GetDepartmentListCompleted = this.getDepartmentListCompletedHandler;
+                GetDepartmentListCompletedEventHandler original;
+                GetDepartmentListCompletedEventHandler current = this.getDepartmentListCompletedHandler;
                 do {
-                    _getDepartmentListCompleted = GetDepartmentListCompleted;
-                    GetDepartmentListCompletedEventHandler updated = (GetDepartmentListCompletedEventHandler)Delegate.Remove(_getDepartmentListCompleted, value);
-                    GetDepartmentListCompleted = System.Threading.Interlocked.CompareExchange<GetDepartmentListCompletedEventHandler>(ref this.getDepartmentListCompletedHandler, updated, _getDepartmentListCompleted);
-                } while ((object)GetDepartmentListCompleted != (object)_getDepartmentListCompleted);
+                    original = current;
+                    GetDepartmentListCompletedEventHandler updated = (GetDepartmentListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetDepartmentListCompletedEventHandler>(ref this.getDepartmentListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event QueryFlightsCompletedEventHandler QueryFlightsCompleted {
             add {
-                QueryFlightsCompletedEventHandler _queryFlightsCompleted;
-                QueryFlightsCompletedEventHandler QueryFlightsCompleted = this.queryFlightsCompletedHandler;
+                QueryFlightsCompletedEventHandler original;
+                QueryFlightsCompletedEventHandler current = this.queryFlightsCompletedHandler;
                 do {
-                    _queryFlightsCompleted = QueryFlightsCompleted;
-                    QueryFlightsCompletedEventHandler updated = (QueryFlightsCompletedEventHandler)Delegate.Combine(_queryFlightsCompleted, value);
-                    QueryFlightsCompleted = System.Threading.Interlocked.CompareExchange<QueryFlightsCompletedEventHandler>(ref this.queryFlightsCompletedHandler, updated, _queryFlightsCompleted);
-                } while ((object)QueryFlightsCompleted != (object)_queryFlightsCompleted);
+                    original = current;
+                    QueryFlightsCompletedEventHandler updated = (QueryFlightsCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<QueryFlightsCompletedEventHandler>(ref this.queryFlightsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                QueryFlightsCompletedEventHandler _queryFlightsCompleted;
-                QueryFlightsCompletedEventHandler QueryFlightsCompleted = this.queryFlightsCompletedHandler;
+                QueryFlightsCompletedEventHandler original;
+                QueryFlightsCompletedEventHandler current = this.queryFlightsCompletedHandler;
                 do {
-                    _queryFlightsCompleted = QueryFlightsCompleted;
-                    QueryFlightsCompletedEventHandler updated = (QueryFlightsCompletedEventHandler)Delegate.Remove(_queryFlightsCompleted, value);
-                    QueryFlightsCompleted = System.Threading.Interlocked.CompareExchange<QueryFlightsCompletedEventHandler>(ref this.queryFlightsCompletedHandler, updated, _queryFlightsCompleted);
-                } while ((object)QueryFlightsCompleted != (object)_queryFlightsCompleted);
+                    original = current;
+                    QueryFlightsCompletedEventHandler updated = (QueryFlightsCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<QueryFlightsCompletedEventHandler>(ref this.queryFlightsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetMoreFlightsCompletedEventHandler GetMoreFlightsCompleted {
             add {
-                GetMoreFlightsCompletedEventHandler _getMoreFlightsCompleted;
-                GetMoreFlightsCompletedEventHandler GetMoreFlightsCompleted = this.getMoreFlightsCompletedHandler;
+                GetMoreFlightsCompletedEventHandler original;
+                GetMoreFlightsCompletedEventHandler current = this.getMoreFlightsCompletedHandler;
                 do {
-                    _getMoreFlightsCompleted = GetMoreFlightsCompleted;
-                    GetMoreFlightsCompletedEventHandler updated = (GetMoreFlightsCompletedEventHandler)Delegate.Combine(_getMoreFlightsCompleted, value);
-                    GetMoreFlightsCompleted = System.Threading.Interlocked.CompareExchange<GetMoreFlightsCompletedEventHandler>(ref this.getMoreFlightsCompletedHandler, updated, _getMoreFlightsCompleted);
-                } while ((object)GetMoreFlightsCompleted != (object)_getMoreFlightsCompleted);
+                    original = current;
+                    GetMoreFlightsCompletedEventHandler updated = (GetMoreFlightsCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMoreFlightsCompletedEventHandler>(ref this.getMoreFlightsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetMoreFlightsCompletedEventHandler _getMoreFlightsCompleted;
-                GetMoreFlightsCompletedEventHandler GetMoreFlightsCompleted = this.getMoreFlightsCompletedHandler;
+                GetMoreFlightsCompletedEventHandler original;
+                GetMoreFlightsCompletedEventHandler current = this.getMoreFlightsCompletedHandler;
                 do {
-                    _getMoreFlightsCompleted = GetMoreFlightsCompleted;
-                    GetMoreFlightsCompletedEventHandler updated = (GetMoreFlightsCompletedEventHandler)Delegate.Remove(_getMoreFlightsCompleted, value);
-                    GetMoreFlightsCompleted = System.Threading.Interlocked.CompareExchange<GetMoreFlightsCompletedEventHandler>(ref this.getMoreFlightsCompletedHandler, updated, _getMoreFlightsCompleted);
-                } while ((object)GetMoreFlightsCompleted != (object)_getMoreFlightsCompleted);
+                    original = current;
+                    GetMoreFlightsCompletedEventHandler updated = (GetMoreFlightsCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMoreFlightsCompletedEventHandler>(ref this.getMoreFlightsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetStopItemsCompletedEventHandler GetStopItemsCompleted {
             add {
-                GetStopItemsCompletedEventHandler _getStopItemsCompleted;
-                GetStopItemsCompletedEventHandler GetStopItemsCompleted = this.getStopItemsCompletedHandler;
+                GetStopItemsCompletedEventHandler original;
+                GetStopItemsCompletedEventHandler current = this.getStopItemsCompletedHandler;
                 do {
-                    _getStopItemsCompleted = GetStopItemsCompleted;
-                    GetStopItemsCompletedEventHandler updated = (GetStopItemsCompletedEventHandler)Delegate.Combine(_getStopItemsCompleted, value);
-                    GetStopItemsCompleted = System.Threading.Interlocked.CompareExchange<GetStopItemsCompletedEventHandler>(ref this.getStopItemsCompletedHandler, updated, _getStopItemsCompleted);
-                } while ((object)GetStopItemsCompleted != (object)_getStopItemsCompleted);
+                    original = current;
+                    GetStopItemsCompletedEventHandler updated = (GetStopItemsCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetStopItemsCompletedEventHandler>(ref this.getStopItemsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetStopItemsCompletedEventHandler _getStopItemsCompleted;
-                GetStopItemsCompletedEventHandler GetStopItemsCompleted = this.getStopItemsCompletedHandler;
+                GetStopItemsCompletedEventHandler original;
+                GetStopItemsCompletedEventHandler current = this.getStopItemsCompletedHandler;
                 do {
-                    _getStopItemsCompleted = GetStopItemsCompleted;
-                    GetStopItemsCompletedEventHandler updated = (GetStopItemsCompletedEventHandler)Delegate.Remove(_getStopItemsCompleted, value);
-                    GetStopItemsCompleted = System.Threading.Interlocked.CompareExchange<GetStopItemsCompletedEventHandler>(ref this.getStopItemsCompletedHandler, updated, _getStopItemsCompleted);
-                } while ((object)GetStopItemsCompleted != (object)_getStopItemsCompleted);
+                    original = current;
+                    GetStopItemsCompletedEventHandler updated = (GetStopItemsCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetStopItemsCompletedEventHandler>(ref this.getStopItemsCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CreateOrderCompletedEventHandler CreateOrderCompleted {
             add {
-                CreateOrderCompletedEventHandler _createOrderCompleted;
-                CreateOrderCompletedEventHandler CreateOrderCompleted = this.createOrderCompletedHandler;
+                CreateOrderCompletedEventHandler original;
+                CreateOrderCompletedEventHandler current = this.createOrderCompletedHandler;
                 do {
-                    _createOrderCompleted = CreateOrderCompleted;
-                    CreateOrderCompletedEventHandler updated = (CreateOrderCompletedEventHandler)Delegate.Combine(_createOrderCompleted, value);
-                    CreateOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateOrderCompletedEventHandler>(ref this.createOrderCompletedHandler, updated, _createOrderCompleted);
-                } while ((object)CreateOrderCompleted != (object)_createOrderCompleted);
+                    original = current;
+                    CreateOrderCompletedEventHandler updated = (CreateOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateOrderCompletedEventHandler>(ref this.createOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CreateOrderCompletedEventHandler _createOrderCompleted;
-                CreateOrderCompletedEventHandler CreateOrderCompleted = this.createOrderCompletedHandler;
+                CreateOrderCompletedEventHandler original;
+                CreateOrderCompletedEventHandler current = this.createOrderCompletedHandler;
                 do {
-                    _createOrderCompleted = CreateOrderCompleted;
-                    CreateOrderCompletedEventHandler updated = (CreateOrderCompletedEventHandler)Delegate.Remove(_createOrderCompleted, value);
-                    CreateOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateOrderCompletedEventHandler>(ref this.createOrderCompletedHandler, updated, _createOrderCompleted);
-                } while ((object)CreateOrderCompleted != (object)_createOrderCompleted);
+                    original = current;
+                    CreateOrderCompletedEventHandler updated = (CreateOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateOrderCompletedEventHandler>(ref this.createOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CancelOrderCompletedEventHandler CancelOrderCompleted {
             add {
-                CancelOrderCompletedEventHandler _cancelOrderCompleted;
-                CancelOrderCompletedEventHandler CancelOrderCompleted = this.cancelOrderCompletedHandler;
+                CancelOrderCompletedEventHandler original;
+                CancelOrderCompletedEventHandler current = this.cancelOrderCompletedHandler;
                 do {
-                    _cancelOrderCompleted = CancelOrderCompleted;
-                    CancelOrderCompletedEventHandler updated = (CancelOrderCompletedEventHandler)Delegate.Combine(_cancelOrderCompleted, value);
-                    CancelOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelOrderCompletedEventHandler>(ref this.cancelOrderCompletedHandler, updated, _cancelOrderCompleted);
-                } while ((object)CancelOrderCompleted != (object)_cancelOrderCompleted);
+                    original = current;
+                    CancelOrderCompletedEventHandler updated = (CancelOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelOrderCompletedEventHandler>(ref this.cancelOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CancelOrderCompletedEventHandler _cancelOrderCompleted;
-                CancelOrderCompletedEventHandler CancelOrderCompleted = this.cancelOrderCompletedHandler;
+                CancelOrderCompletedEventHandler original;
+                CancelOrderCompletedEventHandler current = this.cancelOrderCompletedHandler;
                 do {
-                    _cancelOrderCompleted = CancelOrderCompleted;
-                    CancelOrderCompletedEventHandler updated = (CancelOrderCompletedEventHandler)Delegate.Remove(_cancelOrderCompleted, value);
-                    CancelOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelOrderCompletedEventHandler>(ref this.cancelOrderCompletedHandler, updated, _cancelOrderCompleted);
-                } while ((object)CancelOrderCompleted != (object)_cancelOrderCompleted);
+                    original = current;
+                    CancelOrderCompletedEventHandler updated = (CancelOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelOrderCompletedEventHandler>(ref this.cancelOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event SubmitOrderCompletedEventHandler SubmitOrderCompleted {
             add {
-                SubmitOrderCompletedEventHandler _submitOrderCompleted;
-                SubmitOrderCompletedEventHandler SubmitOrderCompleted = this.submitOrderCompletedHandler;
+                SubmitOrderCompletedEventHandler original;
+                SubmitOrderCompletedEventHandler current = this.submitOrderCompletedHandler;
                 do {
-                    _submitOrderCompleted = SubmitOrderCompleted;
-                    SubmitOrderCompletedEventHandler updated = (SubmitOrderCompletedEventHandler)Delegate.Combine(_submitOrderCompleted, value);
-                    SubmitOrderCompleted = System.Threading.Interlocked.CompareExchange<SubmitOrderCompletedEventHandler>(ref this.submitOrderCompletedHandler, updated, _submitOrderCompleted);
-                } while ((object)SubmitOrderCompleted != (object)_submitOrderCompleted);
+                    original = current;
+                    SubmitOrderCompletedEventHandler updated = (SubmitOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<SubmitOrderCompletedEventHandler>(ref this.submitOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                SubmitOrderCompletedEventHandler _submitOrderCompleted;
-                SubmitOrderCompletedEventHandler SubmitOrderCompleted = this.submitOrderCompletedHandler;
+                SubmitOrderCompletedEventHandler original;
+                SubmitOrderCompletedEventHandler current = this.submitOrderCompletedHandler;
                 do {
-                    _submitOrderCompleted = SubmitOrderCompleted;
-                    SubmitOrderCompletedEventHandler updated = (SubmitOrderCompletedEventHandler)Delegate.Remove(_submitOrderCompleted, value);
-                    SubmitOrderCompleted = System.Threading.Interlocked.CompareExchange<SubmitOrderCompletedEventHandler>(ref this.submitOrderCompletedHandler, updated, _submitOrderCompleted);
-                } while ((object)SubmitOrderCompleted != (object)_submitOrderCompleted);
+                    original = current;
+                    SubmitOrderCompletedEventHandler updated = (SubmitOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<SubmitOrderCompletedEventHandler>(ref this.submitOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event AskForIssueCompletedEventHandler AskForIssueCompleted {
             add {
-                AskForIssueCompletedEventHandler _askForIssueCompleted;
-                AskForIssueCompletedEventHandler AskForIssueCompleted = this.askForIssueCompletedHandler;
+                AskForIssueCompletedEventHandler original;
+                AskForIssueCompletedEventHandler current = this.askForIssueCompletedHandler;
                 do {
-                    _askForIssueCompleted = AskForIssueCompleted;
-                    AskForIssueCompletedEventHandler updated = (AskForIssueCompletedEventHandler)Delegate.Combine(_askForIssueCompleted, value);
-                    AskForIssueCompleted = System.Threading.Interlocked.CompareExchange<AskForIssueCompletedEventHandler>(ref this.askForIssueCompletedHandler, updated, _askForIssueCompleted);
-                } while ((object)AskForIssueCompleted != (object)_askForIssueCompleted);
+                    original = current;
+                    AskForIssueCompletedEventHandler updated = (AskForIssueCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AskForIssueCompletedEventHandler>(ref this.askForIssueCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                AskForIssueCompletedEventHandler _askForIssueCompleted;
-                AskForIssueCompletedEventHandler AskForIssueCompleted = this.askForIssueCompletedHandler;
+                AskForIssueCompletedEventHandler original;
+                AskForIssueCompletedEventHandler current = this.askForIssueCompletedHandler;
                 do {
-                    _askForIssueCompleted = AskForIssueCompleted;
-                    AskForIssueCompletedEventHandler updated = (AskForIssueCompletedEventHandler)Delegate.Remove(_askForIssueCompleted, value);
-                    AskForIssueCompleted = System.Threading.Interlocked.CompareExchange<AskForIssueCompletedEventHandler>(ref this.askForIssueCompletedHandler, updated, _askForIssueCompleted);
-                } while ((object)AskForIssueCompleted != (object)_askForIssueCompleted);
+                    original = current;
+                    AskForIssueCompletedEventHandler updated = (AskForIssueCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AskForIssueCompletedEventHandler>(ref this.askForIssueCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CheckPriceCompletedEventHandler CheckPriceCompleted {
             add {
-                CheckPriceCompletedEventHandler _checkPriceCompleted;
-                CheckPriceCompletedEventHandler CheckPriceCompleted = this.checkPriceCompletedHandler;
+                CheckPriceCompletedEventHandler original;
+                CheckPriceCompletedEventHandler current = this.checkPriceCompletedHandler;
                 do {
-                    _checkPriceCompleted = CheckPriceCompleted;
-                    CheckPriceCompletedEventHandler updated = (CheckPriceCompletedEventHandler)Delegate.Combine(_checkPriceCompleted, value);
-                    CheckPriceCompleted = System.Threading.Interlocked.CompareExchange<CheckPriceCompletedEventHandler>(ref this.checkPriceCompletedHandler, updated, _checkPriceCompleted);
-                } while ((object)CheckPriceCompleted != (object)_checkPriceCompleted);
+                    original = current;
+                    CheckPriceCompletedEventHandler updated = (CheckPriceCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CheckPriceCompletedEventHandler>(ref this.checkPriceCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CheckPriceCompletedEventHandler _checkPriceCompleted;
-                CheckPriceCompletedEventHandler CheckPriceCompleted = this.checkPriceCompletedHandler;
+                CheckPriceCompletedEventHandler original;
+                CheckPriceCompletedEventHandler current = this.checkPriceCompletedHandler;
                 do {
-                    _checkPriceCompleted = CheckPriceCompleted;
-                    CheckPriceCompletedEventHandler updated = (CheckPriceCompletedEventHandler)Delegate.Remove(_checkPriceCompleted, value);
-                    CheckPriceCompleted = System.Threading.Interlocked.CompareExchange<CheckPriceCompletedEventHandler>(ref this.checkPriceCompletedHandler, updated, _checkPriceCompleted);
-                } while ((object)CheckPriceCompleted != (object)_checkPriceCompleted);
+                    original = current;
+                    CheckPriceCompletedEventHandler updated = (CheckPriceCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CheckPriceCompletedEventHandler>(ref this.checkPriceCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetOrderInfoCompletedEventHandler GetOrderInfoCompleted {
             add {
-                GetOrderInfoCompletedEventHandler _getOrderInfoCompleted;
-                GetOrderInfoCompletedEventHandler GetOrderInfoCompleted = this.getOrderInfoCompletedHandler;
+                GetOrderInfoCompletedEventHandler original;
+                GetOrderInfoCompletedEventHandler current = this.getOrderInfoCompletedHandler;
                 do {
-                    _getOrderInfoCompleted = GetOrderInfoCompleted;
-                    GetOrderInfoCompletedEventHandler updated = (GetOrderInfoCompletedEventHandler)Delegate.Combine(_getOrderInfoCompleted, value);
-                    GetOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetOrderInfoCompletedEventHandler>(ref this.getOrderInfoCompletedHandler, updated, _getOrderInfoCompleted);
-                } while ((object)GetOrderInfoCompleted != (object)_getOrderInfoCompleted);
+                    original = current;
+                    GetOrderInfoCompletedEventHandler updated = (GetOrderInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetOrderInfoCompletedEventHandler>(ref this.getOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetOrderInfoCompletedEventHandler _getOrderInfoCompleted;
-                GetOrderInfoCompletedEventHandler GetOrderInfoCompleted = this.getOrderInfoCompletedHandler;
+                GetOrderInfoCompletedEventHandler original;
+                GetOrderInfoCompletedEventHandler current = this.getOrderInfoCompletedHandler;
                 do {
-                    _getOrderInfoCompleted = GetOrderInfoCompleted;
-                    GetOrderInfoCompletedEventHandler updated = (GetOrderInfoCompletedEventHandler)Delegate.Remove(_getOrderInfoCompleted, value);
-                    GetOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetOrderInfoCompletedEventHandler>(ref this.getOrderInfoCompletedHandler, updated, _getOrderInfoCompleted);
-                } while ((object)GetOrderInfoCompleted != (object)_getOrderInfoCompleted);
+                    original = current;
+                    GetOrderInfoCompletedEventHandler updated = (GetOrderInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetOrderInfoCompletedEventHandler>(ref this.getOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetOrderListCompletedEventHandler GetOrderListCompleted {
             add {
-                GetOrderListCompletedEventHandler _getOrderListCompleted;
-                GetOrderListCompletedEventHandler GetOrderListCompleted = this.getOrderListCompletedHandler;
+                GetOrderListCompletedEventHandler original;
+                GetOrderListCompletedEventHandler current = this.getOrderListCompletedHandler;
                 do {
-                    _getOrderListCompleted = GetOrderListCompleted;
-                    GetOrderListCompletedEventHandler updated = (GetOrderListCompletedEventHandler)Delegate.Combine(_getOrderListCompleted, value);
-                    GetOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetOrderListCompletedEventHandler>(ref this.getOrderListCompletedHandler, updated, _getOrderListCompleted);
-                } while ((object)GetOrderListCompleted != (object)_getOrderListCompleted);
+                    original = current;
+                    GetOrderListCompletedEventHandler updated = (GetOrderListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetOrderListCompletedEventHandler>(ref this.getOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetOrderListCompletedEventHandler _getOrderListCompleted;
-                GetOrderListCompletedEventHandler GetOrderListCompleted = this.getOrderListCompletedHandler;
+                GetOrderListCompletedEventHandler original;
+                GetOrderListCompletedEventHandler current = this.getOrderListCompletedHandler;
                 do {
-                    _getOrderListCompleted = GetOrderListCompleted;
-                    GetOrderListCompletedEventHandler updated = (GetOrderListCompletedEventHandler)Delegate.Remove(_getOrderListCompleted, value);
-                    GetOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetOrderListCompletedEventHandler>(ref this.getOrderListCompletedHandler, updated, _getOrderListCompleted);
-                } while ((object)GetOrderListCompleted != (object)_getOrderListCompleted);
+                    original = current;
+                    GetOrderListCompletedEventHandler updated = (GetOrderListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetOrderListCompletedEventHandler>(ref this.getOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetTicketStatusCompletedEventHandler GetTicketStatusCompleted {
             add {
-                GetTicketStatusCompletedEventHandler _getTicketStatusCompleted;
-                GetTicketStatusCompletedEventHandler GetTicketStatusCompleted = this.getTicketStatusCompletedHandler;
+                GetTicketStatusCompletedEventHandler original;
+                GetTicketStatusCompletedEventHandler current = this.getTicketStatusCompletedHandler;
                 do {
-                    _getTicketStatusCompleted = GetTicketStatusCompleted;
-                    GetTicketStatusCompletedEventHandler updated = (GetTicketStatusCompletedEventHandler)Delegate.Combine(_getTicketStatusCompleted, value);
-                    GetTicketStatusCompleted = System.Threading.Interlocked.CompareExchange<GetTicketStatusCompletedEventHandler>(ref this.getTicketStatusCompletedHandler, updated, _getTicketStatusCompleted);
-                } while ((object)GetTicketStatusCompleted != (object)_getTicketStatusCompleted);
+                    original = current;
+                    GetTicketStatusCompletedEventHandler updated = (GetTicketStatusCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetTicketStatusCompletedEventHandler>(ref this.getTicketStatusCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetTicketStatusCompletedEventHandler _getTicketStatusCompleted;
-                GetTicketStatusCompletedEventHandler GetTicketStatusCompleted = this.getTicketStatusCompletedHandler;
+                GetTicketStatusCompletedEventHandler original;
+                GetTicketStatusCompletedEventHandler current = this.getTicketStatusCompletedHandler;
                 do {
-                    _getTicketStatusCompleted = GetTicketStatusCompleted;
-                    GetTicketStatusCompletedEventHandler updated = (GetTicketStatusCompletedEventHandler)Delegate.Remove(_getTicketStatusCompleted, value);
-                    GetTicketStatusCompleted = System.Threading.Interlocked.CompareExchange<GetTicketStatusCompletedEventHandler>(ref this.getTicketStatusCompletedHandler, updated, _getTicketStatusCompleted);
-                } while ((object)GetTicketStatusCompleted != (object)_getTicketStatusCompleted);
+                    original = current;
+                    GetTicketStatusCompletedEventHandler updated = (GetTicketStatusCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetTicketStatusCompletedEventHandler>(ref this.getTicketStatusCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CreateChangeOrderCompletedEventHandler CreateChangeOrderCompleted {
             add {
-                CreateChangeOrderCompletedEventHandler _createChangeOrderCompleted;
-                CreateChangeOrderCompletedEventHandler CreateChangeOrderCompleted = this.createChangeOrderCompletedHandler;
+                CreateChangeOrderCompletedEventHandler original;
+                CreateChangeOrderCompletedEventHandler current = this.createChangeOrderCompletedHandler;
                 do {
-                    _createChangeOrderCompleted = CreateChangeOrderCompleted;
-                    CreateChangeOrderCompletedEventHandler updated = (CreateChangeOrderCompletedEventHandler)Delegate.Combine(_createChangeOrderCompleted, value);
-                    CreateChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateChangeOrderCompletedEventHandler>(ref this.createChangeOrderCompletedHandler, updated, _createChangeOrderCompleted);
-                } while ((object)CreateChangeOrderCompleted != (object)_createChangeOrderCompleted);
+                    original = current;
+                    CreateChangeOrderCompletedEventHandler updated = (CreateChangeOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateChangeOrderCompletedEventHandler>(ref this.createChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CreateChangeOrderCompletedEventHandler _createChangeOrderCompleted;
-                CreateChangeOrderCompletedEventHandler CreateChangeOrderCompleted = this.createChangeOrderCompletedHandler;
+                CreateChangeOrderCompletedEventHandler original;
+                CreateChangeOrderCompletedEventHandler current = this.createChangeOrderCompletedHandler;
                 do {
-                    _createChangeOrderCompleted = CreateChangeOrderCompleted;
-                    CreateChangeOrderCompletedEventHandler updated = (CreateChangeOrderCompletedEventHandler)Delegate.Remove(_createChangeOrderCompleted, value);
-                    CreateChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateChangeOrderCompletedEventHandler>(ref this.createChangeOrderCompletedHandler, updated, _createChangeOrderCompleted);
-                } while ((object)CreateChangeOrderCompleted != (object)_createChangeOrderCompleted);
+                    original = current;
+                    CreateChangeOrderCompletedEventHandler updated = (CreateChangeOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateChangeOrderCompletedEventHandler>(ref this.createChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CancelChangeOrderCompletedEventHandler CancelChangeOrderCompleted {
             add {
-                CancelChangeOrderCompletedEventHandler _cancelChangeOrderCompleted;
-                CancelChangeOrderCompletedEventHandler CancelChangeOrderCompleted = this.cancelChangeOrderCompletedHandler;
+                CancelChangeOrderCompletedEventHandler original;
+                CancelChangeOrderCompletedEventHandler current = this.cancelChangeOrderCompletedHandler;
                 do {
-                    _cancelChangeOrderCompleted = CancelChangeOrderCompleted;
-                    CancelChangeOrderCompletedEventHandler updated = (CancelChangeOrderCompletedEventHandler)Delegate.Combine(_cancelChangeOrderCompleted, value);
-                    CancelChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelChangeOrderCompletedEventHandler>(ref this.cancelChangeOrderCompletedHandler, updated, _cancelChangeOrderCompleted);
-                } while ((object)CancelChangeOrderCompleted != (object)_cancelChangeOrderCompleted);
+                    original = current;
+                    CancelChangeOrderCompletedEventHandler updated = (CancelChangeOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelChangeOrderCompletedEventHandler>(ref this.cancelChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CancelChangeOrderCompletedEventHandler _cancelChangeOrderCompleted;
-                CancelChangeOrderCompletedEventHandler CancelChangeOrderCompleted = this.cancelChangeOrderCompletedHandler;
+                CancelChangeOrderCompletedEventHandler original;
+                CancelChangeOrderCompletedEventHandler current = this.cancelChangeOrderCompletedHandler;
                 do {
-                    _cancelChangeOrderCompleted = CancelChangeOrderCompleted;
-                    CancelChangeOrderCompletedEventHandler updated = (CancelChangeOrderCompletedEventHandler)Delegate.Remove(_cancelChangeOrderCompleted, value);
-                    CancelChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelChangeOrderCompletedEventHandler>(ref this.cancelChangeOrderCompletedHandler, updated, _cancelChangeOrderCompleted);
-                } while ((object)CancelChangeOrderCompleted != (object)_cancelChangeOrderCompleted);
+                    original = current;
+                    CancelChangeOrderCompletedEventHandler updated = (CancelChangeOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelChangeOrderCompletedEventHandler>(ref this.cancelChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event AskForProcessChangeCompletedEventHandler AskForProcessChangeCompleted {
             add {
-                AskForProcessChangeCompletedEventHandler _askForProcessChangeCompleted;
-                AskForProcessChangeCompletedEventHandler AskForProcessChangeCompleted = this.askForProcessChangeCompletedHandler;
+                AskForProcessChangeCompletedEventHandler original;
+                AskForProcessChangeCompletedEventHandler current = this.askForProcessChangeCompletedHandler;
                 do {
-                    _askForProcessChangeCompleted = AskForProcessChangeCompleted;
-                    AskForProcessChangeCompletedEventHandler updated = (AskForProcessChangeCompletedEventHandler)Delegate.Combine(_askForProcessChangeCompleted, value);
-                    AskForProcessChangeCompleted = System.Threading.Interlocked.CompareExchange<AskForProcessChangeCompletedEventHandler>(ref this.askForProcessChangeCompletedHandler, updated, _askForProcessChangeCompleted);
-                } while ((object)AskForProcessChangeCompleted != (object)_askForProcessChangeCompleted);
+                    original = current;
+                    AskForProcessChangeCompletedEventHandler updated = (AskForProcessChangeCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AskForProcessChangeCompletedEventHandler>(ref this.askForProcessChangeCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                AskForProcessChangeCompletedEventHandler _askForProcessChangeCompleted;
-                AskForProcessChangeCompletedEventHandler AskForProcessChangeCompleted = this.askForProcessChangeCompletedHandler;
+                AskForProcessChangeCompletedEventHandler original;
+                AskForProcessChangeCompletedEventHandler current = this.askForProcessChangeCompletedHandler;
                 do {
-                    _askForProcessChangeCompleted = AskForProcessChangeCompleted;
-                    AskForProcessChangeCompletedEventHandler updated = (AskForProcessChangeCompletedEventHandler)Delegate.Remove(_askForProcessChangeCompleted, value);
-                    AskForProcessChangeCompleted = System.Threading.Interlocked.CompareExchange<AskForProcessChangeCompletedEventHandler>(ref this.askForProcessChangeCompletedHandler, updated, _askForProcessChangeCompleted);
-                } while ((object)AskForProcessChangeCompleted != (object)_askForProcessChangeCompleted);
+                    original = current;
+                    AskForProcessChangeCompletedEventHandler updated = (AskForProcessChangeCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<AskForProcessChangeCompletedEventHandler>(ref this.askForProcessChangeCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event SubmitChangeOrderCompletedEventHandler SubmitChangeOrderCompleted {
             add {
-                SubmitChangeOrderCompletedEventHandler _submitChangeOrderCompleted;
-                SubmitChangeOrderCompletedEventHandler SubmitChangeOrderCompleted = this.submitChangeOrderCompletedHandler;
+                SubmitChangeOrderCompletedEventHandler original;
+                SubmitChangeOrderCompletedEventHandler current = this.submitChangeOrderCompletedHandler;
                 do {
-                    _submitChangeOrderCompleted = SubmitChangeOrderCompleted;
-                    SubmitChangeOrderCompletedEventHandler updated = (SubmitChangeOrderCompletedEventHandler)Delegate.Combine(_submitChangeOrderCompleted, value);
-                    SubmitChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<SubmitChangeOrderCompletedEventHandler>(ref this.submitChangeOrderCompletedHandler, updated, _submitChangeOrderCompleted);
-                } while ((object)SubmitChangeOrderCompleted != (object)_submitChangeOrderCompleted);
+                    original = current;
+                    SubmitChangeOrderCompletedEventHandler updated = (SubmitChangeOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<SubmitChangeOrderCompletedEventHandler>(ref this.submitChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                SubmitChangeOrderCompletedEventHandler _submitChangeOrderCompleted;
-                SubmitChangeOrderCompletedEventHandler SubmitChangeOrderCompleted = this.submitChangeOrderCompletedHandler;
+                SubmitChangeOrderCompletedEventHandler original;
+                SubmitChangeOrderCompletedEventHandler current = this.submitChangeOrderCompletedHandler;
                 do {
-                    _submitChangeOrderCompleted = SubmitChangeOrderCompleted;
-                    SubmitChangeOrderCompletedEventHandler updated = (SubmitChangeOrderCompletedEventHandler)Delegate.Remove(_submitChangeOrderCompleted, value);
-                    SubmitChangeOrderCompleted = System.Threading.Interlocked.CompareExchange<SubmitChangeOrderCompletedEventHandler>(ref this.submitChangeOrderCompletedHandler, updated, _submitChangeOrderCompleted);
-                } while ((object)SubmitChangeOrderCompleted != (object)_submitChangeOrderCompleted);
+                    original = current;
+                    SubmitChangeOrderCompletedEventHandler updated = (SubmitChangeOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<SubmitChangeOrderCompletedEventHandler>(ref this.submitChangeOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetChangeOrderInfoCompletedEventHandler GetChangeOrderInfoCompleted {
             add {
-                GetChangeOrderInfoCompletedEventHandler _getChangeOrderInfoCompleted;
-                GetChangeOrderInfoCompletedEventHandler GetChangeOrderInfoCompleted = this.getChangeOrderInfoCompletedHandler;
+                GetChangeOrderInfoCompletedEventHandler original;
+                GetChangeOrderInfoCompletedEventHandler current = this.getChangeOrderInfoCompletedHandler;
                 do {
-                    _getChangeOrderInfoCompleted = GetChangeOrderInfoCompleted;
-                    GetChangeOrderInfoCompletedEventHandler updated = (GetChangeOrderInfoCompletedEventHandler)Delegate.Combine(_getChangeOrderInfoCompleted, value);
-                    GetChangeOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetChangeOrderInfoCompletedEventHandler>(ref this.getChangeOrderInfoCompletedHandler, updated, _getChangeOrderInfoCompleted);
-                } while ((object)GetChangeOrderInfoCompleted != (object)_getChangeOrderInfoCompleted);
+                    original = current;
+                    GetChangeOrderInfoCompletedEventHandler updated = (GetChangeOrderInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetChangeOrderInfoCompletedEventHandler>(ref this.getChangeOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetChangeOrderInfoCompletedEventHandler _getChangeOrderInfoCompleted;
-                GetChangeOrderInfoCompletedEventHandler GetChangeOrderInfoCompleted = this.getChangeOrderInfoCompletedHandler;
+                GetChangeOrderInfoCompletedEventHandler original;
+                GetChangeOrderInfoCompletedEventHandler current = this.getChangeOrderInfoCompletedHandler;
                 do {
-                    _getChangeOrderInfoCompleted = GetChangeOrderInfoCompleted;
-                    GetChangeOrderInfoCompletedEventHandler updated = (GetChangeOrderInfoCompletedEventHandler)Delegate.Remove(_getChangeOrderInfoCompleted, value);
-                    GetChangeOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetChangeOrderInfoCompletedEventHandler>(ref this.getChangeOrderInfoCompletedHandler, updated, _getChangeOrderInfoCompleted);
-                } while ((object)GetChangeOrderInfoCompleted != (object)_getChangeOrderInfoCompleted);
+                    original = current;
+                    GetChangeOrderInfoCompletedEventHandler updated = (GetChangeOrderInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetChangeOrderInfoCompletedEventHandler>(ref this.getChangeOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetChangeOrderListCompletedEventHandler GetChangeOrderListCompleted {
             add {
-                GetChangeOrderListCompletedEventHandler _getChangeOrderListCompleted;
-                GetChangeOrderListCompletedEventHandler GetChangeOrderListCompleted = this.getChangeOrderListCompletedHandler;
+                GetChangeOrderListCompletedEventHandler original;
+                GetChangeOrderListCompletedEventHandler current = this.getChangeOrderListCompletedHandler;
                 do {
-                    _getChangeOrderListCompleted = GetChangeOrderListCompleted;
-                    GetChangeOrderListCompletedEventHandler updated = (GetChangeOrderListCompletedEventHandler)Delegate.Combine(_getChangeOrderListCompleted, value);
-                    GetChangeOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetChangeOrderListCompletedEventHandler>(ref this.getChangeOrderListCompletedHandler, updated, _getChangeOrderListCompleted);
-                } while ((object)GetChangeOrderListCompleted != (object)_getChangeOrderListCompleted);
+                    original = current;
+                    GetChangeOrderListCompletedEventHandler updated = (GetChangeOrderListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetChangeOrderListCompletedEventHandler>(ref this.getChangeOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetChangeOrderListCompletedEventHandler _getChangeOrderListCompleted;
-                GetChangeOrderListCompletedEventHandler GetChangeOrderListCompleted = this.getChangeOrderListCompletedHandler;
+                GetChangeOrderListCompletedEventHandler original;
+                GetChangeOrderListCompletedEventHandler current = this.getChangeOrderListCompletedHandler;
                 do {
-                    _getChangeOrderListCompleted = GetChangeOrderListCompleted;
-                    GetChangeOrderListCompletedEventHandler updated = (GetChangeOrderListCompletedEventHandler)Delegate.Remove(_getChangeOrderListCompleted, value);
-                    GetChangeOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetChangeOrderListCompletedEventHandler>(ref this.getChangeOrderListCompletedHandler, updated, _getChangeOrderListCompleted);
-                } while ((object)GetChangeOrderListCompleted != (object)_getChangeOrderListCompleted);
+                    original = current;
+                    GetChangeOrderListCompletedEventHandler updated = (GetChangeOrderListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetChangeOrderListCompletedEventHandler>(ref this.getChangeOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CreateReturnOrderCompletedEventHandler CreateReturnOrderCompleted {
             add {
-                CreateReturnOrderCompletedEventHandler _createReturnOrderCompleted;
-                CreateReturnOrderCompletedEventHandler CreateReturnOrderCompleted = this.createReturnOrderCompletedHandler;
+                CreateReturnOrderCompletedEventHandler original;
+                CreateReturnOrderCompletedEventHandler current = this.createReturnOrderCompletedHandler;
                 do {
-                    _createReturnOrderCompleted = CreateReturnOrderCompleted;
-                    CreateReturnOrderCompletedEventHandler updated = (CreateReturnOrderCompletedEventHandler)Delegate.Combine(_createReturnOrderCompleted, value);
-                    CreateReturnOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateReturnOrderCompletedEventHandler>(ref this.createReturnOrderCompletedHandler, updated, _createReturnOrderCompleted);
-                } while ((object)CreateReturnOrderCompleted != (object)_createReturnOrderCompleted);
+                    original = current;
+                    CreateReturnOrderCompletedEventHandler updated = (CreateReturnOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateReturnOrderCompletedEventHandler>(ref this.createReturnOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CreateReturnOrderCompletedEventHandler _createReturnOrderCompleted;
-                CreateReturnOrderCompletedEventHandler CreateReturnOrderCompleted = this.createReturnOrderCompletedHandler;
+                CreateReturnOrderCompletedEventHandler original;
+                CreateReturnOrderCompletedEventHandler current = this.createReturnOrderCompletedHandler;
                 do {
-                    _createReturnOrderCompleted = CreateReturnOrderCompleted;
-                    CreateReturnOrderCompletedEventHandler updated = (CreateReturnOrderCompletedEventHandler)Delegate.Remove(_createReturnOrderCompleted, value);
-                    CreateReturnOrderCompleted = System.Threading.Interlocked.CompareExchange<CreateReturnOrderCompletedEventHandler>(ref this.createReturnOrderCompletedHandler, updated, _createReturnOrderCompleted);
-                } while ((object)CreateReturnOrderCompleted != (object)_createReturnOrderCompleted);
+                    original = current;
+                    CreateReturnOrderCompletedEventHandler updated = (CreateReturnOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateReturnOrderCompletedEventHandler>(ref this.createReturnOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event CancelReturnOrderCompletedEventHandler CancelReturnOrderCompleted {
             add {
-                CancelReturnOrderCompletedEventHandler _cancelReturnOrderCompleted;
-                CancelReturnOrderCompletedEventHandler CancelReturnOrderCompleted = this.cancelReturnOrderCompletedHandler;
+                CancelReturnOrderCompletedEventHandler original;
+                CancelReturnOrderCompletedEventHandler current = this.cancelReturnOrderCompletedHandler;
                 do {
-                    _cancelReturnOrderCompleted = CancelReturnOrderCompleted;
-                    CancelReturnOrderCompletedEventHandler updated = (CancelReturnOrderCompletedEventHandler)Delegate.Combine(_cancelReturnOrderCompleted, value);
-                    CancelReturnOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelReturnOrderCompletedEventHandler>(ref this.cancelReturnOrderCompletedHandler, updated, _cancelReturnOrderCompleted);
-                } while ((object)CancelReturnOrderCompleted != (object)_cancelReturnOrderCompleted);
+                    original = current;
+                    CancelReturnOrderCompletedEventHandler updated = (CancelReturnOrderCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelReturnOrderCompletedEventHandler>(ref this.cancelReturnOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                CancelReturnOrderCompletedEventHandler _cancelReturnOrderCompleted;
-                CancelReturnOrderCompletedEventHandler CancelReturnOrderCompleted = this.cancelReturnOrderCompletedHandler;
+                CancelReturnOrderCompletedEventHandler original;
+                CancelReturnOrderCompletedEventHandler current = this.cancelReturnOrderCompletedHandler;
                 do {
-                    _cancelReturnOrderCompleted = CancelReturnOrderCompleted;
-                    CancelReturnOrderCompletedEventHandler updated = (CancelReturnOrderCompletedEventHandler)Delegate.Remove(_cancelReturnOrderCompleted, value);
-                    CancelReturnOrderCompleted = System.Threading.Interlocked.CompareExchange<CancelReturnOrderCompletedEventHandler>(ref this.cancelReturnOrderCompletedHandler, updated, _cancelReturnOrderCompleted);
-                } while ((object)CancelReturnOrderCompleted != (object)_cancelReturnOrderCompleted);
+                    original = current;
+                    CancelReturnOrderCompletedEventHandler updated = (CancelReturnOrderCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancelReturnOrderCompletedEventHandler>(ref this.cancelReturnOrderCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetReturnOrderInfoCompletedEventHandler GetReturnOrderInfoCompleted {
             add {
-                GetReturnOrderInfoCompletedEventHandler _getReturnOrderInfoCompleted;
-                GetReturnOrderInfoCompletedEventHandler GetReturnOrderInfoCompleted = this.getReturnOrderInfoCompletedHandler;
+                GetReturnOrderInfoCompletedEventHandler original;
+                GetReturnOrderInfoCompletedEventHandler current = this.getReturnOrderInfoCompletedHandler;
                 do {
-                    _getReturnOrderInfoCompleted = GetReturnOrderInfoCompleted;
-                    GetReturnOrderInfoCompletedEventHandler updated = (GetReturnOrderInfoCompletedEventHandler)Delegate.Combine(_getReturnOrderInfoCompleted, value);
-                    GetReturnOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetReturnOrderInfoCompletedEventHandler>(ref this.getReturnOrderInfoCompletedHandler, updated, _getReturnOrderInfoCompleted);
-                } while ((object)GetReturnOrderInfoCompleted != (object)_getReturnOrderInfoCompleted);
+                    original = current;
+                    GetReturnOrderInfoCompletedEventHandler updated = (GetReturnOrderInfoCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetReturnOrderInfoCompletedEventHandler>(ref this.getReturnOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetReturnOrderInfoCompletedEventHandler _getReturnOrderInfoCompleted;
-                GetReturnOrderInfoCompletedEventHandler GetReturnOrderInfoCompleted = this.getReturnOrderInfoCompletedHandler;
+                GetReturnOrderInfoCompletedEventHandler original;
+                GetReturnOrderInfoCompletedEventHandler current = this.getReturnOrderInfoCompletedHandler;
                 do {
-                    _getReturnOrderInfoCompleted = GetReturnOrderInfoCompleted;
-                    GetReturnOrderInfoCompletedEventHandler updated = (GetReturnOrderInfoCompletedEventHandler)Delegate.Remove(_getReturnOrderInfoCompleted, value);
-                    GetReturnOrderInfoCompleted = System.Threading.Interlocked.CompareExchange<GetReturnOrderInfoCompletedEventHandler>(ref this.getReturnOrderInfoCompletedHandler, updated, _getReturnOrderInfoCompleted);
-                } while ((object)GetReturnOrderInfoCompleted != (object)_getReturnOrderInfoCompleted);
+                    original = current;
+                    GetReturnOrderInfoCompletedEventHandler updated = (GetReturnOrderInfoCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetReturnOrderInfoCompletedEventHandler>(ref this.getReturnOrderInfoCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         
         public event GetReturnOrderListCompletedEventHandler GetReturnOrderListCompleted {
             add {
-                GetReturnOrderListCompletedEventHandler _getReturnOrderListCompleted;
-                GetReturnOrderListCompletedEventHandler GetReturnOrderListCompleted = this.getReturnOrderListCompletedHandler;
+                GetReturnOrderListCompletedEventHandler original;
+                GetReturnOrderListCompletedEventHandler current = this.getReturnOrderListCompletedHandler;
                 do {
-                    _getReturnOrderListCompleted = GetReturnOrderListCompleted;
-                    GetReturnOrderListCompletedEventHandler updated = (GetReturnOrderListCompletedEventHandler)Delegate.Combine(_getReturnOrderListCompleted, value);
-                    GetReturnOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetReturnOrderListCompletedEventHandler>(ref this.getReturnOrderListCompletedHandler, updated, _getReturnOrderListCompleted);
-                } while ((object)GetReturnOrderListCompleted != (object)_getReturnOrderListCompleted);
+                    original = current;
+                    GetReturnOrderListCompletedEventHandler updated = (GetReturnOrderListCompletedEventHandler)Delegate.Combine(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetReturnOrderListCompletedEventHandler>(ref this.getReturnOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
             remove {
-                GetReturnOrderListCompletedEventHandler _getReturnOrderListCompleted;
-                GetReturnOrderListCompletedEventHandler GetReturnOrderListCompleted = this.getReturnOrderListCompletedHandler;
+                GetReturnOrderListCompletedEventHandler original;
+                GetReturnOrderListCompletedEventHandler current = this.getReturnOrderListCompletedHandler;
                 do {
-                    _getReturnOrderListCompleted = GetReturnOrderListCompleted;
-                    GetReturnOrderListCompletedEventHandler updated = (GetReturnOrderListCompletedEventHandler)Delegate.Remove(_getReturnOrderListCompleted, value);
-                    GetReturnOrderListCompleted = System.Threading.Interlocked.CompareExchange<GetReturnOrderListCompletedEventHandler>(ref this.getReturnOrderListCompletedHandler, updated, _getReturnOrderListCompleted);
-                } while ((object)GetReturnOrderListCompleted != (object)_getReturnOrderListCompleted);
+                    original = current;
+                    GetReturnOrderListCompletedEventHandler updated = (GetReturnOrderListCompletedEventHandler)Delegate.Remove(original, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetReturnOrderListCompletedEventHandler>(ref this.getReturnOrderListCompletedHandler, updated, original);
+                } while ((object)current != (object)original);
             }
         }
         

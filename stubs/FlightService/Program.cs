@@ -101,10 +101,11 @@ namespace APIDemo.Stubs {
         }
 
         XmlSerializer Serializer(Type type, string element) {
+            var key = type.FullName + " " + element;
             XmlSerializer serializer;
-            if (!this.serializers.TryGetValue(type.FullName + " " + element, out serializer)) {
+            if (!this.serializers.TryGetValue(key, out serializer)) {
                 serializer = new XmlSerializer(type, new XmlRootAttribute(element) { Namespace = Tempuri });
-                this.serializers[type.FullName + " " + element] = serializer;
+                this.serializers[key] = serializer;
             }
             return serializer;
         }
